@@ -1,0 +1,2 @@
+// Stands in for Unity's UI module.
+namespace UnityEngine.UI;
