@@ -13,7 +13,7 @@ public class GameContext : MonoBehaviour
 
     private void Awake()
     {
-        Screen.sleepTimeout = (int)SleepTimeout.NeverSleep;
+        Screen.sleepTimeout = SleepTimeout.NeverSleep;
         // A second GameContext, such as one from reloading this scene, destroys itself so the
         // first one and its managers stay.
         if (gameContext)

@@ -26,9 +26,9 @@ public static class Screen
     public static int sleepTimeout;
 }
 
-public enum SleepTimeout
+public static class SleepTimeout
 {
-    NeverSleep = -1
+    public const int NeverSleep = -1;
 }
 
 public static class Time
